@@ -1,0 +1,67 @@
+namespace COMPortReset
+{
+    class Program
+    {
+        static string  targetCOMPORT_A = "COM2";
+        static string  targetCOMPORT_B = "COM1";
+
+        static bool ResetPort(string CurrentCOMPort,string targetCOMPort)
+        {
+            bool ret = false;
+            // Nothing is done when the device was not found or already sits on the target number.
+            if (!string.IsNullOrEmpty(CurrentCOMPort) && CurrentCOMPort != targetCOMPort)
+            {
+                ChangeCOMPort searchCOM = new ChangeCOMPort();
+                // The target number is freed first so the move below does not collide with another
+                // port.
+                searchCOM.MovetoUnusedCOM(targetCOMPort);
+                // Pauses give each started batch run time before the next one begins, since
+                // changeCOMport does not wait.
+                System.Threading.Thread.Sleep(500);
+                searchCOM.MovetoTatgetCOM(CurrentCOMPort, targetCOMPort);
+                System.Threading.Thread.Sleep(500);
+                ret = true;
+            }
+
+            return ret;
+        }//ResetPort
+        
+
+        static bool ResetPortA()
+        {
+            bool ret = false;
+            string CurrentCOMPort = "";
+
+            ChangeCOMPort searchCOM = new ChangeCOMPort();
+            CurrentCOMPort = searchCOM.searchComPort("VID_04E2&PID_1422&MI_00");  // A port
+            ret = ResetPort(CurrentCOMPort, targetCOMPORT_A);
+            return ret;
+
+        }//ResetPortA
+
+        static bool ResetPortB()
+        {
+            bool ret = false;
+            string currentCOMPortB = "";
+
+            ChangeCOMPort searchCOM = new ChangeCOMPort();
+            currentCOMPortB = searchCOM.searchComPort("VID_04E2&PID_1422&MI_02");  // B port
+            ret = ResetPort(currentCOMPortB, targetCOMPORT_B);
+
+            return ret;
+        }//ResetPortB
+
+        static void Main(string[] args)
+        {
+            bool ret = false;
+            // |= keeps both calls running even if A already changed something.
+            ret |= ResetPortA();
+            ret |= ResetPortB();
+            if (ret)
+            {
+                // Restart happens only when at least one port number was changed.
+                System.Diagnostics.Process.Start("shutdown", "/r /t 0");
+            }
+        }//Main
+    }
+}
