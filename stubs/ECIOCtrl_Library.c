@@ -1,8 +1,10 @@
 /* Stand-in for the board vendor's ECIOCtrl_Library.dll, on machines without the board. The
    embedded controller keeps its state in the text file named by the environment variable
-   BOARD_STATE, a line a setting with one value a port, 0..3 in order:
+   BOARD_STATE, a line a setting with one value a port, 0..3 in order, and its on-time counters:
        usb_power 0 0 0 0
        usb_id 0 0 0 0
+       sys_on_time 0
+       panel_on_time 0
    Only the functions that the window calls; each answers 0 on success. */
 #include <stdio.h>
 #include <stdlib.h>
@@ -74,4 +76,16 @@ unsigned int EcIoGetUSBIDStat(unsigned int port, unsigned int *pState)
 unsigned int EcIoSetUSBIDStat(unsigned int port, unsigned int State)
 {
     return board("usb_id", port, &State, 1);
+}
+
+unsigned int EcIoClearSysOnTime(void)
+{
+    unsigned int zero = 0;
+    return board("sys_on_time", 0, &zero, 1);
+}
+
+unsigned int EcIoClearPnaelOnTime(void)
+{
+    unsigned int zero = 0;
+    return board("panel_on_time", 0, &zero, 1);
 }

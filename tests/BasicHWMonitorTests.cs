@@ -94,5 +94,17 @@ namespace Tests
                 Assert.Equal(Color.Green, Find<GroupBox>(Panels[port]).BackColor);
             }
         }
+
+        [Fact]
+        public void ClearButtonsZeroTheirOwnOnTimeCounter()
+        {
+            Open("usb_power 0 0 0 0\nusb_id 0 0 0 0\nsys_on_time 5120\npanel_on_time 3600\n");
+
+            Find<Button>("ClearSystemOnTime").PerformClick();
+            Assert.Equal("usb_power 0 0 0 0\nusb_id 0 0 0 0\nsys_on_time 0\npanel_on_time 3600\n", File.ReadAllText(boardFile));
+
+            Find<Button>("ClearPanelOnTime").PerformClick();
+            Assert.Equal("usb_power 0 0 0 0\nusb_id 0 0 0 0\nsys_on_time 0\npanel_on_time 0\n", File.ReadAllText(boardFile));
+        }
     }
 }

@@ -41,6 +41,8 @@ namespace BasicHWMonitor
             this.radioButton_BottomR = new System.Windows.Forms.RadioButton();
             this.label18 = new System.Windows.Forms.Label();
             this.timer2 = new System.Windows.Forms.Timer(this.components);
+            this.ClearSystemOnTime = new System.Windows.Forms.Button();
+            this.ClearPanelOnTime = new System.Windows.Forms.Button();
             this.groupBox_Top.SuspendLayout();
             this.groupBox_Left.SuspendLayout();
             this.groupBox_Right.SuspendLayout();
@@ -312,11 +314,33 @@ namespace BasicHWMonitor
             this.timer2.Interval = 1000;
             this.timer2.Tick += new System.EventHandler(this.timer2_Tick);
             // 
+            // ClearSystemOnTime
+            // 
+            this.ClearSystemOnTime.Location = new System.Drawing.Point(13, 207);
+            this.ClearSystemOnTime.Name = "ClearSystemOnTime";
+            this.ClearSystemOnTime.Size = new System.Drawing.Size(131, 23);
+            this.ClearSystemOnTime.TabIndex = 37;
+            this.ClearSystemOnTime.Text = "Clear System On Time";
+            this.ClearSystemOnTime.UseVisualStyleBackColor = true;
+            this.ClearSystemOnTime.Click += new System.EventHandler(this.ClearSystemOnTime_Click);
+            // 
+            // ClearPanelOnTime
+            // 
+            this.ClearPanelOnTime.Location = new System.Drawing.Point(319, 207);
+            this.ClearPanelOnTime.Name = "ClearPanelOnTime";
+            this.ClearPanelOnTime.Size = new System.Drawing.Size(131, 23);
+            this.ClearPanelOnTime.TabIndex = 38;
+            this.ClearPanelOnTime.Text = "Clear Panel On Time";
+            this.ClearPanelOnTime.UseVisualStyleBackColor = true;
+            this.ClearPanelOnTime.Click += new System.EventHandler(this.ClearPanelOnTime_Click);
+            // 
             // BasicHWMonitor
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(469, 242);
+            this.Controls.Add(this.ClearPanelOnTime);
+            this.Controls.Add(this.ClearSystemOnTime);
             this.Controls.Add(this.groupBox_Bottom);
             this.Controls.Add(this.groupBox_Right);
             this.Controls.Add(this.groupBox_Left);
@@ -363,5 +387,7 @@ namespace BasicHWMonitor
         private System.Windows.Forms.RadioButton radioButton_BottomR;
         private System.Windows.Forms.Label label18;
         private System.Windows.Forms.Timer timer2;
+        private System.Windows.Forms.Button ClearSystemOnTime;
+        private System.Windows.Forms.Button ClearPanelOnTime;
     }
 }
