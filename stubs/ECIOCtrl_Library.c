@@ -1,6 +1,7 @@
 /* Stand-in for the board vendor's ECIOCtrl_Library.dll, on machines without the board. The
    embedded controller keeps its state in the text file named by the environment variable
-   BOARD_STATE, a line a setting with one value a port, 0..3 in order, and its on-time counters:
+   BOARD_STATE: the USB power and ID pin with one value a port, 0..3 in order, and the system and
+   panel on-time counters:
        usb_power 0 0 0 0
        usb_id 0 0 0 0
        sys_on_time 0
@@ -52,6 +53,7 @@ static unsigned int board(const char *key, unsigned int idx, unsigned int *value
     return 0;
 }
 
+/* 0 when the board answers, that is when its file can be read. */
 unsigned int EcIoInitialize(void)
 {
     unsigned int state;
