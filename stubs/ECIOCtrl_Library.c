@@ -53,7 +53,7 @@ static unsigned int board(const char *key, unsigned int idx, unsigned int *value
     return 0;
 }
 
-/* 0 when the board answers, that is when its file can be read. */
+/* 0 when the board answers, that is when its file can be read and holds the USB power line. */
 unsigned int EcIoInitialize(void)
 {
     unsigned int state;
