@@ -22,12 +22,13 @@ namespace Tests
 
         readonly string table = Path.GetTempFileName();
 
-        // Runs the program on the table and answers what it printed.
-        string Run()
+        // Runs the program, from the build folder or the given one, on the table and answers what
+        // it printed.
+        string Run(string folder = null)
         {
             // Without the stand-in first on PATH the program would restart this machine.
             Assert.True(File.Exists(Path.Combine(Stubs, "shutdown")));
-            ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Path.Combine(BuildFolder, "COMPortReset.exe") + "\"");
+            ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Path.Combine(folder ?? BuildFolder, "COMPortReset.exe") + "\"");
             start.UseShellExecute = false;
             start.RedirectStandardOutput = true;
             start.EnvironmentVariables["PATH"] = Stubs + ":" + Environment.GetEnvironmentVariable("PATH");
@@ -67,6 +68,22 @@ namespace Tests
 
             string output = Run();
 
+            Assert.Equal(devices, File.ReadAllText(table));
+            Assert.DoesNotContain("restart requested", output);
+        }
+
+        [Fact]
+        public void ChangesNothingWithoutTheBatchFile()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(folder);
+            File.Copy(Path.Combine(BuildFolder, "COMPortReset.exe"), Path.Combine(folder, "COMPortReset.exe"));
+            string devices = Other1 + "(COM1)\n" + Other2 + "(COM2)\n" + PortA + "(COM5)\n" + PortB + "(COM6)\n";
+            File.WriteAllText(table, devices);
+
+            string output = Run(folder);
+
+            Directory.Delete(folder, true);
             Assert.Equal(devices, File.ReadAllText(table));
             Assert.DoesNotContain("restart requested", output);
         }

@@ -77,8 +77,7 @@ namespace COMPortReset
         }//searchComPort
 
         /// <summary>
-        /// Returns true once the batch file is started; it does not wait for it or check its
-        /// result.
+        /// Returns true once the batch file has run to its end; it does not check its result.
         /// </summary>
         public bool changeCOMport(string arg)
         {
@@ -98,6 +97,8 @@ namespace COMPortReset
                 pr.StartInfo.Arguments =arg;
                 // プロセスの実行開始
                 pr.Start();
+                pr.WaitForExit();
+                pr.Dispose();
                 ret = true;
             }
             return ret;
@@ -159,8 +160,9 @@ namespace COMPortReset
             }
         }
 
-        public void MovetoTatgetCOM(string myCOMport, string targetCOMport)
+        public bool MovetoTatgetCOM(string myCOMport, string targetCOMport)
         {
+            bool ret = false;
             int i = 0;
 
 
@@ -171,13 +173,14 @@ namespace COMPortReset
                 {
                     string strTemp = "";
                     strTemp = current + " " + targetCOMport;  //Change to targetCOM
-                    changeCOMport(strTemp);
+                    ret = changeCOMport(strTemp);
                     // Same cache update as in MovetoUnusedCOM, keeping the array in step with the
                     // requested change.
                     CurrentCOMPorts[i] = targetCOMport;
                 }
                 i++;
             }
+            return ret;
         }
     }
 }

@@ -15,12 +15,10 @@ namespace COMPortReset
                 // The target number is freed first so the move below does not collide with another
                 // port.
                 searchCOM.MovetoUnusedCOM(targetCOMPort);
-                // Pauses give each started batch run time before the next one begins, since
-                // changeCOMport does not wait.
                 System.Threading.Thread.Sleep(500);
-                searchCOM.MovetoTatgetCOM(CurrentCOMPort, targetCOMPort);
+                // A restart is asked for only when the batch file was run to move the port.
+                ret = searchCOM.MovetoTatgetCOM(CurrentCOMPort, targetCOMPort);
                 System.Threading.Thread.Sleep(500);
-                ret = true;
             }
 
             return ret;
