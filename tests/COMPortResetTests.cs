@@ -16,6 +16,8 @@ namespace Tests
         const string PortB = "USB\\VID_04E2&PID_1422&MI_02\\7&1A2B&0&0002\tUSB UART Port B ";
         const string Other1 = "ACPI\\PNP0501\\1\tCommunications Port ";
         const string Other2 = "ACPI\\PNP0501\\2\tCommunications Port ";
+        // Both board ports away from their targets, whose numbers other ports hold.
+        const string Unmoved = Other1 + "(COM1)\n" + Other2 + "(COM2)\n" + PortA + "(COM5)\n" + PortB + "(COM6)\n";
 
         static readonly string BuildFolder = Path.GetDirectoryName(typeof(COMPortResetTests).Assembly.Location);
         static readonly string Stubs = Path.GetFullPath(Path.Combine(BuildFolder, "../../../../stubs"));
@@ -51,7 +53,7 @@ namespace Tests
         [Fact]
         public void MovesPortAToCOM2AndPortBToCOM1AndRestarts()
         {
-            File.WriteAllText(table, Other1 + "(COM1)\n" + Other2 + "(COM2)\n" + PortA + "(COM5)\n" + PortB + "(COM6)\n");
+            File.WriteAllText(table, Unmoved);
 
             string output = Run();
 
@@ -78,13 +80,12 @@ namespace Tests
             string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             Directory.CreateDirectory(folder);
             File.Copy(Path.Combine(BuildFolder, "COMPortReset.exe"), Path.Combine(folder, "COMPortReset.exe"));
-            string devices = Other1 + "(COM1)\n" + Other2 + "(COM2)\n" + PortA + "(COM5)\n" + PortB + "(COM6)\n";
-            File.WriteAllText(table, devices);
+            File.WriteAllText(table, Unmoved);
 
             string output = Run(folder);
 
             Directory.Delete(folder, true);
-            Assert.Equal(devices, File.ReadAllText(table));
+            Assert.Equal(Unmoved, File.ReadAllText(table));
             Assert.DoesNotContain("restart requested", output);
         }
     }
