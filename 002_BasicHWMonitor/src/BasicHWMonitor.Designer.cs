@@ -113,7 +113,7 @@ namespace BasicHWMonitor
             this.radioButton_topR.TabStop = true;
             this.radioButton_topR.Text = "Red";
             this.radioButton_topR.UseVisualStyleBackColor = false;
-            this.radioButton_topR.CheckedChanged += new System.EventHandler(this.radioButton1_CheckedChanged);
+            this.radioButton_topR.CheckedChanged += new System.EventHandler(this.radioButton_topR_CheckedChanged);
             // 
             // groupBox_Left
             // 

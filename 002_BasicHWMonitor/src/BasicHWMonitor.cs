@@ -348,9 +348,9 @@ namespace BasicHWMonitor
         }
 
         /// <summary>
-        /// Wired to radioButton_topR. It sets the top light (port 2) to red.
+        /// Sets the top light (port 2) to red.
         /// </summary>
-        private void radioButton1_CheckedChanged(object sender, EventArgs e)
+        private void radioButton_topR_CheckedChanged(object sender, EventArgs e)
         {
             uint ret;
             uint port = 2;
