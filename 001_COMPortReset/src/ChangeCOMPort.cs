@@ -28,11 +28,11 @@ namespace COMPortReset
             
             string comStr = "";
 
-            ManagementObjectSearcher objOSDetails = new ManagementObjectSearcher();
-            objOSDetails.Query.QueryString = "SELECT * FROM Win32_PnPEntity";
+            ManagementObjectSearcher searcher = new ManagementObjectSearcher();
+            searcher.Query.QueryString = "SELECT * FROM Win32_PnPEntity";
             int count = 0;
             // Per-device failures are swallowed so one unreadable entry does not stop the scan.
-            foreach (ManagementObject mo in objOSDetails.Get())
+            foreach (ManagementObject mo in searcher.Get())
             {
                 try
                 {
@@ -160,7 +160,7 @@ namespace COMPortReset
             }
         }
 
-        public bool MovetoTatgetCOM(string myCOMport, string targetCOMport)
+        public bool MovetoTargetCOM(string myCOMport, string targetCOMport)
         {
             bool ret = false;
             int i = 0;

@@ -17,7 +17,7 @@ namespace COMPortReset
                 searchCOM.MovetoUnusedCOM(targetCOMPort);
                 System.Threading.Thread.Sleep(500);
                 // A restart is asked for only when the batch file was run to move the port.
-                ret = searchCOM.MovetoTatgetCOM(CurrentCOMPort, targetCOMPort);
+                ret = searchCOM.MovetoTargetCOM(CurrentCOMPort, targetCOMPort);
                 System.Threading.Thread.Sleep(500);
             }
 
