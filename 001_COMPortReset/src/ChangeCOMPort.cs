@@ -30,7 +30,6 @@ namespace COMPortReset
 
             ManagementObjectSearcher searcher = new ManagementObjectSearcher();
             searcher.Query.QueryString = "SELECT * FROM Win32_PnPEntity";
-            int count = 0;
             // Per-device failures are swallowed so one unreadable entry does not stop the scan.
             foreach (ManagementObject mo in searcher.Get())
             {
@@ -46,8 +45,6 @@ namespace COMPortReset
 
                     // compare DeviceID
                     if (myDeviceID.Contains(targetDeviceID)) {
-
-                        count++;
 
                         string myName = "";
                         if (pdc["Name"].Value != null)
@@ -119,10 +116,8 @@ namespace COMPortReset
             {
                 foreach (string current in CurrentCOMPorts)
                 {
-                    string strTemp = "";
-                    strTemp = System.Text.RegularExpressions.Regex.Replace(current, "[^0-9]", "");
                     // int.Parse throws if a port name has no digits.
-                    CurrentCOMPortNum = int.Parse(strTemp);
+                    CurrentCOMPortNum = int.Parse(System.Text.RegularExpressions.Regex.Replace(current, "[^0-9]", ""));
 
                     if (current == myCOMport)
                     {
@@ -147,12 +142,10 @@ namespace COMPortReset
                 if (current == myCOMport)
                 {
                     string COMPort_Unused = myCOMport;  //目的のポートがつかわれてるかのループ
-                    string strTemp = "";
                     // Every occupied port is stepped past, so the chosen number is free in the
                     // cached list.
                     FindUnusedCOMPortsAfterCurrentCOM(ref COMPort_Unused);
-                    strTemp = current + " " + COMPort_Unused;
-                    changeCOMport(strTemp);
+                    changeCOMport(current + " " + COMPort_Unused);
                     // Cached list is updated so later calls on this instance see the moved port.
                     CurrentCOMPorts[i] = COMPort_Unused;
                 }
@@ -171,9 +164,7 @@ namespace COMPortReset
             {
                 if (current == myCOMport)
                 {
-                    string strTemp = "";
-                    strTemp = current + " " + targetCOMport;  //Change to targetCOM
-                    ret = changeCOMport(strTemp);
+                    ret = changeCOMport(current + " " + targetCOMport);  //Change to targetCOM
                     // Same cache update as in MovetoUnusedCOM, keeping the array in step with the
                     // requested change.
                     CurrentCOMPorts[i] = targetCOMport;

@@ -27,26 +27,17 @@ namespace COMPortReset
 
         static bool ResetPortA()
         {
-            bool ret = false;
-            string CurrentCOMPort = "";
-
             ChangeCOMPort searchCOM = new ChangeCOMPort();
-            CurrentCOMPort = searchCOM.searchComPort("VID_04E2&PID_1422&MI_00");  // A port
-            ret = ResetPort(CurrentCOMPort, targetCOMPORT_A);
-            return ret;
+            string CurrentCOMPort = searchCOM.searchComPort("VID_04E2&PID_1422&MI_00");  // A port
+            return ResetPort(CurrentCOMPort, targetCOMPORT_A);
 
         }//ResetPortA
 
         static bool ResetPortB()
         {
-            bool ret = false;
-            string currentCOMPortB = "";
-
             ChangeCOMPort searchCOM = new ChangeCOMPort();
-            currentCOMPortB = searchCOM.searchComPort("VID_04E2&PID_1422&MI_02");  // B port
-            ret = ResetPort(currentCOMPortB, targetCOMPORT_B);
-
-            return ret;
+            string currentCOMPortB = searchCOM.searchComPort("VID_04E2&PID_1422&MI_02");  // B port
+            return ResetPort(currentCOMPortB, targetCOMPORT_B);
         }//ResetPortB
 
         static void Main(string[] args)
