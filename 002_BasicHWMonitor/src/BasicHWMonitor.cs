@@ -89,14 +89,12 @@ namespace BasicHWMonitor
 
         private void ClearSystemOnTime_Click(object sender, EventArgs e)
         {
-            uint ret;
-            ret = EcIoClearSysOnTime();
+            EcIoClearSysOnTime();
         }
 
         private void ClearPanelOnTime_Click(object sender, EventArgs e)
         {
-            uint ret;
-            ret = EcIoClearPnaelOnTime();
+            EcIoClearPnaelOnTime();
         }
 
         /// <summary>
